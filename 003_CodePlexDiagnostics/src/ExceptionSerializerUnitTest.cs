@@ -30,5 +30,15 @@ namespace CodePlex.Diagnostics
                 Assert.AreEqual(exception.StackTrace, deserializedException.StackTrace, "Serialized exception contains an invalid StackTrace.");
             }
         }
+
+        [TestMethod]
+        public void PublishedExceptionKeepsItsIdThroughSoapUnitTest()
+        {
+            Guid publicationId = Guid.NewGuid();
+            PublishedException published = new PublishedException(publicationId, new DivideByZeroException());
+            PublishedException deserialized = (PublishedException)ExceptionSerializer.Deserialize(ExceptionSerializer.Serialize(published));
+            Assert.AreEqual(publicationId, deserialized.PublicationId);
+            Assert.AreEqual(published.Message, deserialized.Message);
+        }
     }
 }

@@ -12,7 +12,7 @@ namespace CodePlex.Diagnostics
         [TestMethod]
         public void IIdentitySerializationUnitTest()
         {
-            IIdentity identity = WindowsIdentity.GetCurrent();
+            IIdentity identity = new GenericIdentity("diagnostics", "Forms");
             string serializedIdentity = IIdentitySerializer.Serialize(identity);
             Assert.IsFalse(string.IsNullOrEmpty(serializedIdentity), "Serialized identity is either null or an empty string.");
             IIdentity   deserializedIdentity = IIdentitySerializer.Deserialize(serializedIdentity);
