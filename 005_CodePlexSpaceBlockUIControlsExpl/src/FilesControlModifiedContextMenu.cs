@@ -151,7 +151,7 @@ namespace CodePlex.SpaceBlock.UI.Controls.Explore
                     if (fileItem != null)
                     {
                         // Rows whose Tag is not an IFileItem are left unchanged.
-                        row.Cells[__lastModifiedColumnIndex].Value = FormatLastModified(fileItem.LastModified.Value);
+                        row.Cells[__lastModifiedColumnIndex].Value = FormatLastModified(fileItem.LastModified);
                     }
                 }
             }
