@@ -41,7 +41,7 @@ namespace CodePlex.Diagnostics.Providers {
             for (int link = 5; link < 10; link++) {
                 Assert.AreNotEqual(DBNull.Value, outer[link]);
             }
-            Assert.AreEqual(1L, Query("SELECT count(*) FROM Processor WHERE MachineId = @id", outer[5])[0][0]);
+            Assert.AreEqual((long)Processor.GetProcessors().Count, Query("SELECT count(*) FROM Processor WHERE MachineId = @id", outer[5])[0][0]);
         }
 
         [TestMethod]
