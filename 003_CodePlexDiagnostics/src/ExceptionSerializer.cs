@@ -32,7 +32,7 @@ namespace CodePlex.Diagnostics
             IFormatter formatter = new SoapFormatter();
             using (MemoryStream stream = new MemoryStream()) {
                 formatter.Serialize(stream, exception);
-                ASCIIEncoding encoder = new ASCIIEncoding();
+                UTF8Encoding encoder = new UTF8Encoding();
                 stream.Seek(0, SeekOrigin.Begin);
                 byte[] serializedException = new byte[stream.Length];
                 stream.Read(serializedException, 0, serializedException.Length);
@@ -47,7 +47,7 @@ namespace CodePlex.Diagnostics
             }
             IFormatter formatter = new SoapFormatter();
             using (MemoryStream stream = new MemoryStream()) {
-                ASCIIEncoding encoder = new ASCIIEncoding();
+                UTF8Encoding encoder = new UTF8Encoding();
                 byte[] serializedException = encoder.GetBytes(soap);
                 stream.Write(serializedException, 0, serializedException.Length);
                 stream.Seek(0, SeekOrigin.Begin);

@@ -40,5 +40,12 @@ namespace CodePlex.Diagnostics
             Assert.AreEqual(publicationId, deserialized.PublicationId);
             Assert.AreEqual(published.Message, deserialized.Message);
         }
+
+        [TestMethod]
+        public void LocalizedMessageSurvivesSoapUnitTest()
+        {
+            Exception exception = new InvalidOperationException("Überlauf: Division durch Null");
+            Assert.AreEqual(exception.Message, ExceptionSerializer.Deserialize(ExceptionSerializer.Serialize(exception)).Message);
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace CodePlex.Diagnostics
             IFormatter formatter = new SoapFormatter();
             using (MemoryStream stream = new MemoryStream()) {
                 formatter.Serialize(stream, identity);
-                ASCIIEncoding encoder = new ASCIIEncoding();
+                UTF8Encoding encoder = new UTF8Encoding();
                 stream.Seek(0, SeekOrigin.Begin);
                 byte[] serializedIdentity = new byte[stream.Length];
                 stream.Read(serializedIdentity, 0, serializedIdentity.Length);
@@ -48,7 +48,7 @@ namespace CodePlex.Diagnostics
             }
             IFormatter formatter = new SoapFormatter();
             using (MemoryStream stream = new MemoryStream()) {
-                ASCIIEncoding encoder = new ASCIIEncoding();
+                UTF8Encoding encoder = new UTF8Encoding();
                 byte[] serializedIdentity = encoder.GetBytes(soap);
                 stream.Write(serializedIdentity, 0, serializedIdentity.Length);
                 stream.Seek(0, SeekOrigin.Begin);

@@ -21,5 +21,12 @@ namespace CodePlex.Diagnostics
             Assert.AreEqual(identity.AuthenticationType, deserializedIdentity.AuthenticationType, "Serialized IIdentity contains an invalid AuthenticationType.");
             Assert.AreEqual(identity.IsAuthenticated, deserializedIdentity.IsAuthenticated, "Serialized IIdentity contains an invalid IsAuthenticated.");
         }
+
+        [TestMethod]
+        public void LocalizedNameSurvivesSoapUnitTest()
+        {
+            IIdentity identity = new GenericIdentity(@"MÜNCHEN\jürgen", "Forms");
+            Assert.AreEqual(identity.Name, IIdentitySerializer.Deserialize(IIdentitySerializer.Serialize(identity)).Name);
+        }
     }
 }
