@@ -51,8 +51,9 @@ namespace CodePlex.Diagnostics
         {
             try {
                 List<GraphicsProcessor> processors = new List<GraphicsProcessor>();
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_VideoController");
-                foreach (ManagementObject graphics in searcher.Get()) {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_VideoController"))
+                using (ManagementObjectCollection collection = searcher.Get())
+                foreach (ManagementObject graphics in collection) {
                     GraphicsProcessor processor = new GraphicsProcessor();
                     processor.Name = graphics["Name"] as string;
                     processor.Description = graphics["Description"] as string;

@@ -43,8 +43,9 @@ namespace CodePlex.Diagnostics
         {
             try {
                 List<MemoryModule> modules = new List<MemoryModule>();
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PhysicalMemory");
-                foreach (ManagementObject memory in searcher.Get()) {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PhysicalMemory"))
+                using (ManagementObjectCollection collection = searcher.Get())
+                foreach (ManagementObject memory in collection) {
                     MemoryModule module = new MemoryModule();
                     module.Name = memory["Name"] as string;
                     module.Description = memory["Description"] as string;

@@ -14,8 +14,9 @@ namespace CodePlex.Diagnostics
         public OperatingSystem()
         {
             try {
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_OperatingSystem");
-                foreach (ManagementObject operatingSystem in searcher.Get()) {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_OperatingSystem"))
+                using (ManagementObjectCollection collection = searcher.Get())
+                foreach (ManagementObject operatingSystem in collection) {
                     string name = operatingSystem["Name"] as string;
                     Name = name.Substring(0, name.IndexOf('|'));
                 }

@@ -73,8 +73,9 @@ namespace CodePlex.Diagnostics
         {
             try {
                 List<Processor> processors = new List<Processor>();
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_Processor");
-                foreach (ManagementObject processor in searcher.Get()) {
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_Processor"))
+                using (ManagementObjectCollection collection = searcher.Get())
+                foreach (ManagementObject processor in collection) {
                     Processor instance = new Processor();
                     instance.AddressWidth = Convert.ToInt32(processor["AddressWidth"], CultureInfo.CurrentCulture);
                     int architectureId = Convert.ToInt32(processor["Architecture"], CultureInfo.CurrentCulture);

@@ -1,5 +1,6 @@
 // Stand-in for WMI's System.Management on machines other than Windows (see README.md): a WMI
-// object as a bag of properties, and the collection a query returns.
+// object as a bag of properties, and the collection a query returns; it holds no WMI resources, so
+// disposing it releases nothing.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -19,7 +20,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly IList<ManagementObject> objects;
 
@@ -31,6 +32,10 @@ namespace System.Management
         public IEnumerator GetEnumerator()
         {
             return this.objects.GetEnumerator();
+        }
+
+        public void Dispose()
+        {
         }
     }
 }

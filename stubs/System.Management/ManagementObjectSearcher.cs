@@ -1,10 +1,11 @@
 // Stand-in for WMI's System.Management on machines other than Windows (see README.md): answers
-// "SELECT * FROM <class>" from this machine through Win32Classes.
+// "SELECT * FROM <class>" from this machine through Win32Classes; it holds no WMI connection, so
+// disposing it releases nothing.
 using System.Text.RegularExpressions;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string className;
 
@@ -16,6 +17,10 @@ namespace System.Management
         public ManagementObjectCollection Get()
         {
             return new ManagementObjectCollection(Win32Classes.Query(this.className));
+        }
+
+        public void Dispose()
+        {
         }
     }
 }
