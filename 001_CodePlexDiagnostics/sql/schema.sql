@@ -93,14 +93,14 @@ CREATE TABLE Process (
     NonpagedSystemMemorySize64 bigint, PagedMemorySize64 bigint, PagedSystemMemorySize64 bigint,
     PeakPagedMemorySize64 bigint, PeakVirtualMemorySize64 bigint, PeakWorkingSet64 bigint,
     PriorityBoostEnabled boolean, PrivateMemorySize64 bigint, PrivilegedProcessorTime text, ProcessName text,
-    ProcessorAffinity integer, Responding boolean, SessionId integer, StartTime timestamp, Threads integer,
+    ProcessorAffinity bigint, Responding boolean, SessionId integer, StartTime timestamp, Threads integer,
     TotalProcessorTime text, UserProcessorTime text, VirtualMemorySize64 bigint, WorkingSet64 bigint);
 
 CREATE FUNCTION usp_ProcessInsert(BasePriority integer, ExitCode integer, ExitTime timestamp, HasExited boolean, Id integer,
     NonpagedSystemMemorySize64 bigint, PagedMemorySize64 bigint, PagedSystemMemorySize64 bigint,
     PeakPagedMemorySize64 bigint, PeakVirtualMemorySize64 bigint, PeakWorkingSet64 bigint,
     PriorityBoostEnabled boolean, PrivateMemorySize64 bigint, PrivilegedProcessorTime text, ProcessName text,
-    ProcessorAffinity integer, Responding boolean, SessionId integer, StartTime timestamp, Threads integer,
+    ProcessorAffinity bigint, Responding boolean, SessionId integer, StartTime timestamp, Threads integer,
     TotalProcessorTime text, UserProcessorTime text, VirtualMemorySize64 bigint, WorkingSet64 bigint,
     OUT ProcessId integer) LANGUAGE sql AS $$
     INSERT INTO Process (BasePriority, ExitCode, ExitTime, HasExited, Id, NonpagedSystemMemorySize64, PagedMemorySize64,

@@ -316,7 +316,7 @@ namespace CodePlex.Diagnostics.Providers
                         command.Parameters.AddWithValue("@PrivateMemorySize64", this.ExceptionContext.Process.PrivateMemorySize64);
                         command.Parameters.AddWithValue("@PrivilegedProcessorTime", this.ExceptionContext.Process.PrivilegedProcessorTime.ToString());
                         command.Parameters.AddWithValue("@ProcessName", this.ExceptionContext.Process.ProcessName);
-                        command.Parameters.AddWithValue("@ProcessorAffinity", this.ExceptionContext.Process.ProcessorAffinity.ToInt32());
+                        command.Parameters.AddWithValue("@ProcessorAffinity", this.ExceptionContext.Process.ProcessorAffinity.ToInt64());
                         command.Parameters.AddWithValue("@Responding", this.ExceptionContext.Process.Responding);
                         command.Parameters.AddWithValue("@SessionId", this.ExceptionContext.Process.SessionId);
                         command.Parameters.AddWithValue("@StartTime", this.ExceptionContext.Process.StartTime);
