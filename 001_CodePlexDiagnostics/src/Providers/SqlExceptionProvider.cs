@@ -94,11 +94,10 @@ namespace CodePlex.Diagnostics.Providers
                         command.Parameters.AddWithValue("@OSVersion", this.ExceptionContext.OperatingSystem);
                         command.Parameters.AddWithValue("@ProcessorCount", this.ExceptionContext.ProcessorCount);
 
-                        // Index 0 is read before the loop, so an empty module list throws here.
-                        // The catch below swallows that, and no row at all is written for this
-                        // error.
+                        // A host that reports no memory module, as some virtual machines do, is
+                        // stored with no memory at speed 0.
                         IList<MemoryModule> memoryModules = MemoryModule.GetMemoryModules();
-                        int minSpeed = memoryModules[0].Speed;
+                        int minSpeed = memoryModules.Count == 0 ? 0 : memoryModules[0].Speed;
                         long totalMemory = 0;
 
                         // Capacity values are summed into a long, and the slowest module's speed
