@@ -50,7 +50,7 @@ namespace CodePlex.Diagnostics.Providers
             // entry and the do-while body runs at least once.
             exceptionStack.Push(ex);
             // Starts empty so the innermost error is stored with no inner error. Each call then
-            // overwrites it with the id of the row just written.
+            // overwrites it with the id of the row just written, or null where none was.
             int? innerExceptionId = null;
             do
             {
@@ -73,6 +73,11 @@ namespace CodePlex.Diagnostics.Providers
             int? threadId = null;
             int? appDomainId = null;
             int? processId = null;
+            // The id of the error this one wraps. innerExceptionId stays null until this error's row
+            // is written, so if it is not, the next, outer error is stored with no inner error
+            // rather than linked to an older row.
+            int? wrappedExceptionId = innerExceptionId;
+            innerExceptionId = null;
             try
             {
                 // Every insert for one error shares this scope and connection. If Complete is not
@@ -391,9 +396,9 @@ namespace CodePlex.Diagnostics.Providers
                         int? hr = GetHResult(ex);
                         command.Parameters.AddWithValue("@HResult", hr.Value);
 
-                        if (innerExceptionId.HasValue)
+                        if (wrappedExceptionId.HasValue)
                         {
-                            command.Parameters.AddWithValue("@InnerExceptionID", innerExceptionId.Value);
+                            command.Parameters.AddWithValue("@InnerExceptionID", wrappedExceptionId.Value);
                         }
                         else
                         {
