@@ -45,6 +45,15 @@ namespace CodePlex.Diagnostics.Providers {
         }
 
         [TestMethod]
+        public void ErrorOfAnUnserializableIdentityIsStoredUnitTest() {
+            Guid publicationId = ExceptionProvider.Publish(new TimeoutException("unserializable identity"), new UnserializableIdentity());
+
+            List<object[]> rows = Query("SELECT IIdentityName, SerializedIIdentityXml FROM Exception WHERE PublicationId = @id", publicationId);
+            Assert.AreEqual(1, rows.Count);
+            CollectionAssert.AreEqual(new object[] { "unserializable", DBNull.Value }, rows[0]);
+        }
+
+        [TestMethod]
         public void LogEntryIsStoredUnitTest() {
             string message = "Logged " + Guid.NewGuid();
             LoggingProvider.Log(message, LoggingPriority.Normal, LoggingType.Success, Identity);
@@ -59,6 +68,12 @@ namespace CodePlex.Diagnostics.Providers {
             ArgumentException refused = Assert.ThrowsException<ArgumentException>(() => LoggingProvider.Log(string.Empty, LoggingPriority.Normal, LoggingType.Success, Identity));
             StringAssert.StartsWith(refused.Message, expected);
             Assert.ThrowsException<ArgumentNullException>(() => LoggingProvider.Log("Hello World", LoggingPriority.Normal, LoggingType.Success, null));
+        }
+
+        private sealed class UnserializableIdentity : IIdentity {
+            public string Name { get { return "unserializable"; } }
+            public string AuthenticationType { get { return "Custom"; } }
+            public bool IsAuthenticated { get { return true; } }
         }
 
         private static List<object[]> Query(string sql, object id) {

@@ -443,7 +443,14 @@ namespace CodePlex.Diagnostics.Providers
                         }
 
                         string iidentityXml = IIdentitySerializer.Serialize(identity);
-                        command.Parameters.AddWithValue("@SerializedIIdentityXml", iidentityXml);
+                        if (string.IsNullOrEmpty(iidentityXml))
+                        {
+                            command.Parameters.AddWithValue("@SerializedIIdentityXml", DBNull.Value);
+                        }
+                        else
+                        {
+                            command.Parameters.AddWithValue("@SerializedIIdentityXml", iidentityXml);
+                        }
 
                         command.Parameters.AddWithValue("@IIdentityName", identity.Name);
                         command.Parameters.AddWithValue("@IIdentityIsAuthenticated", identity.IsAuthenticated);
