@@ -185,10 +185,7 @@ namespace CodePlex.Diagnostics.Providers {
             catch (PublishedFaultException<TargetInvocationException> pfe) {
                 Assert.IsNotNull(pfe);
                 var identity = WindowsIdentity.GetCurrent();
-                // The cast makes the call bind to the Exception overload of Publish, so the
-                // duplicate check is exercised through the general entry point instead of any
-                // fault-specific overload.
-                var publicationId = ExceptionProvider.Publish((Exception)pfe, identity); // publish the exception again
+                var publicationId = ExceptionProvider.Publish(pfe, identity); // publish the exception again
                 Assert.AreEqual(pfe.PublicationId, publicationId); // confirm the exception wasn't published again
             }
         }
