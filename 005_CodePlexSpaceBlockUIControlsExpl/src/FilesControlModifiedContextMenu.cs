@@ -38,9 +38,7 @@ namespace CodePlex.SpaceBlock.UI.Controls.Explore
             // The value is moved to UTC and then shifted by the chosen offset. For example, local
             // 14:00 at UTC+2 becomes 12:00 UTC, and with +5 selected it shows 17:00.
             var universal = localValue.Value.ToUniversalTime();
-            var result = universal.Add(__selected.Offset).ToString();
-
-            return result;
+            return universal.Add(__selected.Offset).ToString();
         }
 
         // Setup context menu with default timeZones
